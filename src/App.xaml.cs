@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace Trasowanie
+{
+    public partial class App : Application
+    {
+    }
+}
