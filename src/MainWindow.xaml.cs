@@ -28,16 +28,15 @@ namespace Trasowanie
         /// </summary>
         private void przycisk_PreviewMouseDown(object sender, MouseButtonEventArgs e)
         {
-            if (sender is Button)
+            if (sender is Button button)
             {
-                Button button = sender as Button;
                 button.Background = new SolidColorBrush(Colors.Orange);
                 listBox.Items.Add("B-" + button.Name + "; ");
                 listBox.Items.Add(e.OriginalSource.ToString());
             }
             else
             {
-                listBox.Items.Add((sender as UIElement).ToString());
+                listBox.Items.Add(sender.ToString());
             }
         }
     }
